@@ -1,0 +1,9 @@
+namespace BeltaVik
+{
+	/// <summary>
+	/// The vehicle's EGM record that an Arac carries.
+	/// </summary>
+	public class EGM
+	{
+	}
+}
