@@ -1,5 +1,6 @@
 using System;
 using BeltaVik;
+using TransferLibrary;
 
 namespace Example
 {
@@ -21,6 +22,19 @@ namespace Example
             Console.WriteLine("Arac bedeli: " + arac.AracBedeli);
             Console.WriteLine("Tramer kaydi: " + (arac.Tramer != null ? "var" : "yok"));
             Console.WriteLine("EGM kaydi: " + (arac.EGM != null ? "var" : "yok"));
+
+            PoliceBaslik baslik = new PoliceBaslik();
+            baslik.PoliceNo = 0;
+            baslik.NetPrim = 1;
+            baslik.BrutPrim = 2;
+            baslik.Komisyon = 3;
+            string[] satir = { "2024001", "1.234,50", "1.456,71", "123,45" };
+            tOrient orient = new tOrient();
+
+            Console.WriteLine("Police no: " + satir[baslik.PoliceNo]);
+            Console.WriteLine("Net prim: " + orient.PrimOku(satir, baslik.NetPrim));
+            Console.WriteLine("Brut prim: " + orient.PrimOku(satir, baslik.BrutPrim));
+            Console.WriteLine("Komisyon: " + orient.PrimOku(satir, baslik.Komisyon));
         }
     }
 }

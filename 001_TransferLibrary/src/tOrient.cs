@@ -27,5 +27,13 @@ namespace TransferLibrary
 
             return sonuc;
         }
+
+        /// <summary>
+        /// Reads the premium amount in the given column of a row's cells.
+        /// </summary>
+        public decimal PrimOku(string[] satir, int sutun)
+        {
+            return primDuzenle(satir[sutun]);
+        }
     }
 }
